@@ -1,0 +1,9 @@
+namespace CoreScripts.DataManagement.GameUtilitiesManagement.EventSystems.UiEvents
+{
+    public enum UiEventType
+    {
+        ShowLogText,
+        ShowCenterHint,
+        OnItemDrop
+    }
+}

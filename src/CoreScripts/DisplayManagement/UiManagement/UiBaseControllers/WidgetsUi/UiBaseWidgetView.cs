@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace CoreScripts.DisplayManagement.UiManagement.UiBaseControllers.WidgetsUi
+{
+    public class UiBaseWidgetView : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GameLogicScripts.GameDataManagement.TemplateSystem.Items.ItemBaseManagement
+{
+    public class ItemBase
+    {
+    }
+}
